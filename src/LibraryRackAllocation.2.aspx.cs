@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -7,6 +8,8 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
 {
     LibraryMod_Rack_IMP ObjLibMod_RackDetEntry_IMP = new LibraryMod_Rack_IMP();
     EntityLibraryMod_RackDetailEntry ObjLibModRDetEntry = new EntityLibraryMod_RackDetailEntry();
+    EntityMessage ObjMsgEntity = new EntityMessage();
+    DataTable DataTableGlobal;
   
     /// <summary>
     /// Condition type and rack id are set only on the first request; on postback the entity is a
@@ -55,6 +58,14 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
     {
         ObjLibModRDetEntry.Conditiontype = "FillGrid";
         ObjLibModRDetEntry.RackId = 0;
+    }
+    /// <summary>
+    /// Fills the form from the stored racks, through the FillGrid load PagePartialLoad prepares.
+    /// </summary>
+    protected void BtnRefresh_Click(object sender, EventArgs e)
+    {
+        PagePartialLoad();
+        FillGridRackEntry();
     }
     protected void GoSaveAdd_Click(object sender, EventArgs e)
     {
@@ -197,7 +208,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                                         Clear();
                                         // Clear runs before the refresh, so the grid reload starts
                                         // from empty fields.
-                                        BtnRefresh_Click(sender, null);
+                                        BtnRefresh_Click(null, null);
                                     }
                                     else
                                     {
@@ -237,7 +248,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                             ObjMsgEntity.MessageText = "Updated successfully";
                             DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity,Page);
                             Clear();
-                            BtnRefresh_Click(sender, null);
+                            BtnRefresh_Click(null, null);
                         }
                         else
                         {
@@ -268,7 +279,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                                 ObjMsgEntity.MessageText = "Deleted successfully";
                                 DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity,Page);
                                 Clear();
-                                BtnRefresh_Click(sender, null);
+                                BtnRefresh_Click(null, null);
                             }
                         }
                         else

@@ -9,17 +9,9 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
     EntityLibraryMod_RackDetailEntry ObjLibModRDetEntry = new EntityLibraryMod_RackDetailEntry();
   
     /// <summary>
-    /// Setup runs only on the first request; postbacks keep the values already held in the hidden
-    /// fields.
+    /// Setup runs only on the first request (from Page_Load); postbacks keep the values already held
+    /// in the hidden fields.
     /// </summary>
-    protected void Page_Load(object sender, EventArgs e)
-    {
-        if (!Page.IsPostBack)
-        {
-            PagePartialLoadSingleEntry();
-        }
-    }
-    
     private void PagePartialLoadSingleEntry()
     {
         string WebServiceNameSeriesEntry = "GalvoDor/Library_Mod_Transaction/LibraryModWebService.asmx/LibraryRackAllocationEntry";

@@ -4,8 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
-using FarPoint.Web.Spread;
-using FarPoint.Web.Spread.Model;
 
 
 namespace ASP
