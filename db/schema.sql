@@ -13,7 +13,7 @@ create table acc_module (pageid serial primary key, modulename varchar(50) not n
 
 create table rack_master (rack_id serial primary key, lib_code varchar(20) references library,
     rack_no varchar(50) not null, max_capacity int, no_of_shelves int, rack_position varchar(50),
-    rack_type varchar(50), rack_category varchar(50), remark varchar(200), updated_by int,
+    rack_type varchar(50), rack_category varchar(50), rack_remark varchar(200), updated_by int,
     unique (lib_code, rack_no));
 create table shelf_master (shelf_id serial primary key, rack_id int not null references rack_master,
     shelf_no varchar(50) not null, max_capacity int, no_of_positions int, updated_by int,
@@ -42,7 +42,7 @@ declare
 begin
     if ConditionType = 'FillGrid' then
         return query select m.rack_no, m.no_of_shelves::varchar, coalesce(m.rack_position, 'Select'),
-            coalesce(m.rack_type, 'Select'), coalesce(m.rack_category, 'Select'), m.remark
+            coalesce(m.rack_type, 'Select'), coalesce(m.rack_category, 'Select'), m.rack_remark
             from rack_master m where LibraryRack is null or m.rack_no = LibraryRack order by m.rack_id;
 
     -- The seven-name existence checks of the rack details screen send no user.
@@ -56,16 +56,16 @@ begin
 
     elsif ConditionType = 'Rackadd' then
         if LibraryShelf ~ '^[0-9]+$' then
-            insert into rack_master (rack_no, no_of_shelves, rack_position, rack_type, rack_category, remark, updated_by)
+            insert into rack_master (rack_no, no_of_shelves, rack_position, rack_type, rack_category, rack_remark, updated_by)
                 values (LibraryRack, LibraryShelf::int, "position", RackType, RackCategory, Remark, UpdatedBy);
             return query select LibraryRack, LibraryShelf, "position", RackType, RackCategory, Remark;
         end if;
     elsif ConditionType = 'RackUpdate' and RackAddUpdate is null then
         if LibraryShelf ~ '^[0-9]+$' then
             return query update rack_master m set no_of_shelves = LibraryShelf::int, rack_position = "position",
-                rack_type = RackType, rack_category = RackCategory, remark = Remark, updated_by = UpdatedBy
+                rack_type = RackType, rack_category = RackCategory, rack_remark = Remark, updated_by = UpdatedBy
                 where m.rack_no = LibraryRack
-                returning m.rack_no, m.no_of_shelves::varchar, m.rack_position, m.rack_type, m.rack_category, m.remark;
+                returning m.rack_no, m.no_of_shelves::varchar, m.rack_position, m.rack_type, m.rack_category, m.rack_remark;
         end if;
     elsif ConditionType = 'RackDel' and RackDelete is null then
         -- A refused delete answers the rack number; a done one a row with an empty first cell.

@@ -134,6 +134,12 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
         }
         else
         {
+            // The existence checks and the delete below send the rack the form holds.
+            ObjLibModRDetEntry.LibraryRack = txtlibraryrack.Text.Trim();
+            ObjLibModRDetEntry.LibraryShelf = txtLibShelf.Text.Trim();
+            ObjLibModRDetEntry.Position = ddlPosition.SelectedItem.Text;
+            ObjLibModRDetEntry.RackType = ddlRackType.SelectedItem.Text;
+            ObjLibModRDetEntry.RackCategory = ddlRackCategory.SelectedItem.Text;
             // For an add, any rows found for these values mean the rack already exists, and the
             // add is refused.
             if (Status == "Rackadd")
@@ -261,8 +267,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                 else
                     if (Status == "RackDel")
                     {
-                        // Delete sends the entity as it stands, with whatever rack values were set
-                        // earlier in this request.
+                        // Delete sends the rack the form names.
                         if (ObjLibMod_RackDetEntry_IMP.LibraryRackSaveUpdateDelete(ObjLibModRDetEntry, out DataTableGlobal))
                         {
                             // A non-empty first cell in the first row is read as the procedure

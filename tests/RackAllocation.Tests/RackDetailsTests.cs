@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace RackAllocation.Tests
+{
+    /// <summary>The rack details screen, ~/LibraryRackAllocation.aspx.</summary>
+    public class RackDetailsTests
+    {
+        const string Page2 = "/LibraryRackAllocation.aspx";
+        const string M = Browser.Main;
+
+        static Dictionary<string, string> Rack(string rack, string shelves, string type = "Single Sided", string button = "BtnGoAdd") => new Dictionary<string, string>
+        {
+            [M + "txtlibraryrack"] = rack, [M + "txtLibShelf"] = shelves, [M + "ddlPosition"] = "First Floor",
+            [M + "ddlRackType"] = type, [M + "ddlRackCategory"] = "Books", [M + "txtRemark"] = "near door", [M + button] = "x"
+        };
+
+        static async Task<Browser> Send(Dictionary<string, string> values)
+        {
+            Browser browser = await Browser.LoggedIn(Page2);
+            return await browser.Post(values);
+        }
+
+        [Fact]
+        public async Task AddSavesTheRackAndRefusesItTwice()
+        {
+            Browser browser = await Send(Rack("D1", "3"));
+            Assert.Contains("Saved successfully", browser.Html);
+            Assert.Equal("D1", browser.Value("txtlibraryrack"));
+            Assert.Equal("NEAR DOOR", browser.Value("txtRemark"));
+            await browser.Post(Rack("D1", "3"));
+            Assert.Equal("Given library rack master details already exists.You cannot add.", browser.Value("txtlibraryrack"));
+        }
+
+        [Fact]
+        public async Task AddAsksForEachMissingValue()
+        {
+            Browser browser = await Send(new Dictionary<string, string> { [M + "BtnGoAdd"] = "x" });
+            Assert.Equal("Please enter library rack details", browser.Value("txtlibraryrack"));
+            await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "D2", [M + "txtLibShelf"] = "", [M + "BtnGoAdd"] = "x" });
+            Assert.Equal("Please enter library rack number of shelve", browser.Value("txtLibShelf"));
+            foreach (var (list, message) in new[] { ("ddlPosition", "position"), ("ddlRackType", "type"), ("ddlRackCategory", "rackcategory") })
+            {
+                var values = Rack("D2", "2");
+                values[M + list] = "Select";
+                await browser.Post(values);
+                Assert.Contains("alert(\"Please select library rack " + message + "\")", browser.Html);
+            }
+        }
+
+        [Fact]
+        public async Task UpdateChangesTheRackUnlessNothingChanged()
+        {
+            Browser browser = await Send(Rack("D3", "3"));
+            await browser.Post(Rack("D3", "5", "Double Sided", "BtnGoUpdate"));
+            Assert.Contains("alert(\"Updated successfully\")", browser.Html);
+            Assert.Equal("5", browser.Value("txtLibShelf"));
+            Assert.Equal("Double Sided", browser.Value("ddlRackType"));
+            await browser.Post(Rack("D3", "5", "Double Sided", "BtnGoUpdate"));
+            Assert.Equal("Given library rack master details already exists.You cannot update.", browser.Value("txtlibraryrack"));
+        }
+
+        [Fact]
+        public async Task DeleteRemovesTheRackButNotOneWithShelves()
+        {
+            Browser browser = await Send(Rack("D4", "1"));
+            await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "D4", [M + "BtnGoDel"] = "x" });
+            Assert.Contains("alert(\"Deleted successfully\")", browser.Html);
+            await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "D4", [M + "BtnGoDel"] = "x" });
+            Assert.Contains("alert(\"Not deleted\")", browser.Html);
+            // R1 of the seed data has shelves.
+            await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "R1", [M + "BtnGoDel"] = "x" });
+            Assert.Contains("alert(\"Selected Rack Name cannot be deleted\")", browser.Html);
+        }
+
+        [Fact]
+        public async Task RefreshFillsTheFormFromTheStoredRacks()
+        {
+            Browser browser = await Send(new Dictionary<string, string> { [M + "BtnRefresh"] = "x" });
+            Assert.Equal("R1", browser.Value("txtlibraryrack"));
+            Assert.Equal("2", browser.Value("txtLibShelf"));
+        }
+    }
+}
