@@ -40,12 +40,12 @@ namespace RackAllocation.Tests
             Assert.Equal("Please enter library rack details", browser.Value("txtlibraryrack"));
             await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "D2", [M + "txtLibShelf"] = "", [M + "BtnGoAdd"] = "x" });
             Assert.Equal("Please enter library rack number of shelve", browser.Value("txtLibShelf"));
-            foreach (var (list, message) in new[] { ("ddlPosition", "position"), ("ddlRackType", "type"), ("ddlRackCategory", "rackcategory") })
+            foreach (var (list, message) in new[] { ("ddlPosition", "library rack position"), ("ddlRackType", "library rack type"), ("ddlRackCategory", "library rackcategory") })
             {
                 var values = Rack("D2", "2");
                 values[M + list] = "Select";
                 await browser.Post(values);
-                Assert.Contains("alert(\"Please select library rack " + message + "\")", browser.Html);
+                Assert.Contains("alert(\"Please select " + message + "\")", browser.Html);
             }
         }
 
