@@ -145,3 +145,6 @@ insert into rack_master (lib_code, rack_no, max_capacity, no_of_shelves, updated
 insert into shelf_master (rack_id, shelf_no, max_capacity, no_of_positions, updated_by) values
     (1, 'S1', 50, 2, 1001), (1, 'S2', 30, 0, 1001), (2, 'S1', 40, 0, 1001);
 insert into position_master (shelf_id, position_no, max_capacity, updated_by) values (1, 'P1', 20, 1001), (1, 'P2', 10, 1001);
+-- Enough racks in the engineering library to page the rack map (100 a page).
+insert into rack_master (lib_code, rack_no, max_capacity, no_of_shelves, updated_by)
+    select 'L3', 'E' || n, 50, 0, 1001 from generate_series(1, 120) n;
