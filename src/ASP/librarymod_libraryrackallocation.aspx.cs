@@ -431,7 +431,7 @@ namespace ASP
             @__ctrl.ID = "lblShelf";
             // This text is fixed in the markup. Server code has to set lblShelf.Text to change
             // what the shelf dialog asks.
-            @__ctrl.Text = "Are You Sure to Delete this Rack?";
+            @__ctrl.Text = "Are You Sure to Delete this Shelf?";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "color: Red;");
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
