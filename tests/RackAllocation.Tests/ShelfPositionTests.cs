@@ -116,12 +116,12 @@ namespace RackAllocation.Tests
             Assert.Equal("Please enter No. Of Position In Shelf, Position Acronym and Position Start Number", browser.Alert());
             await browser.Click("BtnPosGo", numbers);
             Assert.Equal(new[] { "P1", "P2" }, Column(browser, "GrdPosEntry", "txt_GrdPosNo"));
-            Assert.Contains("BtnPosUpdate\" class=\"aspNetDisabled\"", browser.Html);
+            Assert.Contains("BtnPosUpdate\" disabled=\"disabled\"", browser.Html);
 
             await browser.Click("BtnPosSave", Rows(browser, "GrdPosEntry", "txt_GrdPosMaxCap", "10"));
             Assert.Equal("Saved successfully", browser.Alert());
             Assert.Equal(new[] { "10", "10" }, Column(browser, "GrdPosEntry", "txt_GrdPosMaxCap"));
-            Assert.DoesNotContain("BtnPosUpdate\" class=\"aspNetDisabled\"", browser.Html);
+            Assert.DoesNotContain("BtnPosUpdate\" disabled=\"disabled\"", browser.Html);
 
             var changed = Rows(browser, "GrdPosEntry", "txt_GrdPosMaxCap", "10");
             changed[changed.Keys.Last()] = "12";
