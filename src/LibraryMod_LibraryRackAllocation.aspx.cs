@@ -23,7 +23,10 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
         // The master page is chosen per session before controls are built; a missing session value
         // yields an empty MasterPageFile.
         MasterPageFile = Session["MasterPage"] + "";
-       
+        // Mono's partial rendering names nested update panels that it does not send, which the
+        // browser then cannot find; so the page posts back whole.
+        if (Master != null)
+            ScriptManager1.EnablePartialRendering = false;
     }
     protected void Page_Load(object sender, EventArgs e)
     {
