@@ -74,7 +74,7 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
             }
             PagePartialLoadSingleEntry();
             BindCollege();
-            BindLibrary();
+            BindLibrary(ddlLibrary);
         }
 
     }
@@ -310,18 +310,21 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
         ddl_collegename.DataBind();
     }
 
-    private void BindLibrary()
+    /// <summary>
+    /// Lists the libraries of the selected college.
+    /// </summary>
+    private void BindLibrary(DropDownList Libraries)
     {
-        ddlLibrary.DataSource = Query("select lib_code, lib_name from library where college_code = @college order by lib_name",
+        Libraries.DataSource = Query("select lib_code, lib_name from library where college_code = @college order by lib_name",
             new[] { "college" }, ToNumber(ddl_collegename.SelectedValue));
-        ddlLibrary.DataTextField = "lib_name";
-        ddlLibrary.DataValueField = "lib_code";
-        ddlLibrary.DataBind();
+        Libraries.DataTextField = "lib_name";
+        Libraries.DataValueField = "lib_code";
+        Libraries.DataBind();
     }
 
     protected void ddl_collegename_OnSelectedIndexChanged(object sender, EventArgs e)
     {
-        BindLibrary();
+        BindLibrary(ddlLibrary);
     }
 
     /// <summary>
@@ -494,11 +497,7 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
 
     protected void BtnAddRack_Click(object sender, ImageClickEventArgs e)
     {
-        ddlMaster_Lib.DataSource = Query("select lib_code, lib_name from library where college_code = @college order by lib_name",
-            new[] { "college" }, ToNumber(ddl_collegename.SelectedValue));
-        ddlMaster_Lib.DataTextField = "lib_name";
-        ddlMaster_Lib.DataValueField = "lib_code";
-        ddlMaster_Lib.DataBind();
+        BindLibrary(ddlMaster_Lib);
         ddlMaster_Lib.SelectedValue = ddlLibrary.SelectedValue;
         popwindow_RackEntry.Visible = true;
     }
