@@ -550,23 +550,38 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Sends the rack rows set on the entity under Conditiontype, then shows the grids again.
+    /// After a write: the popup's grid is generated again (Regenerate), the rack map shown again
+    /// when it is open, and the alert box says what happened.
     /// </summary>
-    private void SaveRacks(string Conditiontype, string Done)
+    private void ShowAfterSave(ImageClickEventHandler Regenerate, string Message)
     {
-        ObjLibModRDetEntry.Conditiontype = Conditiontype;
-        ObjLibModRDetEntry.UpdatedBy = Convert.ToInt32(Session["UserName"]);
-        ShowAlert(ObjLibMod_RackDetEntry_IMP.LibraryRackSaveUpdateDelete(ObjLibModRDetEntry, out DataTableGlobal) ? Done : "Not saved");
-        RefreshRackGrids();
-    }
-
-    private void RefreshRackGrids()
-    {
-        string Message = lbl_alert.Text;
-        BtnRackEntryGo_Click(null, null);
+        Regenerate(null, null);
         if (divspread.Visible)
             BindRackMaster();
         ShowAlert(Message);
+    }
+
+    /// <summary>
+    /// The first cells of the rows the routine answered, e.g. the racks it did not delete.
+    /// </summary>
+    private string AnsweredRows()
+    {
+        return string.Join(", ", DataTableGlobal.AsEnumerable().Select(Row => Row[0]));
+    }
+
+    /// <summary>
+    /// Sends the rack rows set on the entity under Conditiontype; true when the routine answered rows.
+    /// </summary>
+    private bool SendRacks(string Conditiontype)
+    {
+        ObjLibModRDetEntry.Conditiontype = Conditiontype;
+        ObjLibModRDetEntry.UpdatedBy = Convert.ToInt32(Session["UserName"]);
+        return ObjLibMod_RackDetEntry_IMP.LibraryRackSaveUpdateDelete(ObjLibModRDetEntry, out DataTableGlobal);
+    }
+
+    private void SaveRacks(string Conditiontype, string Done)
+    {
+        ShowAfterSave(BtnRackEntryGo_Click, SendRacks(Conditiontype) ? Done : "Not saved");
     }
 
     protected void BtnRackSave_Click(object sender, ImageClickEventArgs e)
@@ -598,15 +613,9 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
     protected void btn_DeleteRackYes_Click(object sender, EventArgs e)
     {
         SureDivDeleteRack.Visible = false;
-        ObjLibModRDetEntry.Conditiontype = "RackDel";
-        ObjLibModRDetEntry.UpdatedBy = Convert.ToInt32(Session["UserName"]);
         ObjLibModRDetEntry.RackDelete = new JavaScriptSerializer().Serialize(RackRows(true));
         // The routine answers the racks it kept because they still have shelves.
-        if (ObjLibMod_RackDetEntry_IMP.LibraryRackSaveUpdateDelete(ObjLibModRDetEntry, out DataTableGlobal))
-            ShowAlert("Rack " + string.Join(", ", DataTableGlobal.AsEnumerable().Select(Row => Row[0])) + " cannot be deleted: it has shelves");
-        else
-            ShowAlert("Deleted successfully");
-        RefreshRackGrids();
+        ShowAfterSave(BtnRackEntryGo_Click, SendRacks("RackDel") ? "Rack " + AnsweredRows() + " cannot be deleted: it has shelves" : "Deleted successfully");
     }
 
     protected void btn_DeleteRackNo_Click(object sender, EventArgs e)
@@ -675,30 +684,27 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
     }
 
     /// <summary>
-    /// Sends the shelf rows set on the entity for the open rack, then shows the grids again.
+    /// Sends the shelf rows set on the entity for the open rack; true when the routine answered rows.
     /// </summary>
-    private void SaveShelves(string Conditiontype, string Done)
+    private bool SendShelves(string Conditiontype)
     {
         ObjLibModRDetEntry.Conditiontype = Conditiontype;
         ObjLibModRDetEntry.RackId = Convert.ToInt32(ViewState["RackId"]);
         ObjLibModRDetEntry.UpdatedBy = Convert.ToInt32(Session["UserName"]);
-        bool Answered = ObjLibMod_RackDetEntry_IMP.LibraryRackSaveUpdateToShelf(ObjLibModRDetEntry, out DataTableGlobal);
-        if (Conditiontype == "ShelfDel")
-            ShowAlert(Answered ? "Shelf " + string.Join(", ", DataTableGlobal.AsEnumerable().Select(Row => Row[0])) + " cannot be deleted: it has positions" : Done);
-        else
-            ShowAlert(Answered ? Done : "Not saved");
-        string Message = lbl_alert.Text;
-        BtnShlfGo_Click(null, null);
-        if (divspread.Visible)
-            BindRackMaster();
-        ShowAlert(Message);
+        return ObjLibMod_RackDetEntry_IMP.LibraryRackSaveUpdateToShelf(ObjLibModRDetEntry, out DataTableGlobal);
+    }
+
+    private void SaveShelves(string Conditiontype, string Done)
+    {
+        ShowAfterSave(BtnShlfGo_Click, SendShelves(Conditiontype) ? Done : "Not saved");
     }
 
     protected void btn_DeleteShelfYes_Click(object sender, EventArgs e)
     {
         SureDivDeleteShelf.Visible = false;
         ObjLibModRDetEntry.ShelfDelete = new JavaScriptSerializer().Serialize(TickedShelves());
-        SaveShelves("ShelfDel", "Deleted successfully");
+        // The routine answers the shelves it kept because they still have positions.
+        ShowAfterSave(BtnShlfGo_Click, SendShelves("ShelfDel") ? "Shelf " + AnsweredRows() + " cannot be deleted: it has positions" : "Deleted successfully");
     }
 
     protected void btn_DeleteShelfNo_Click(object sender, EventArgs e)
@@ -774,10 +780,7 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
         ObjLibModRDetEntry.Position = new JavaScriptSerializer().Serialize(Positions);
         ObjLibModRDetEntry.UpdatedBy = Convert.ToInt32(Session["UserName"]);
         ObjLibMod_RackDetEntry_IMP.LibraryRackSaveUpdateDelete(ObjLibModRDetEntry, out DataTableGlobal);
-        BtnPosGo_Click(null, null);
-        if (divspread.Visible)
-            BindRackMaster();
-        ShowAlert(Done);
+        ShowAfterSave(BtnPosGo_Click, Done);
     }
 
     protected void BtnPosSave_Click(object sender, ImageClickEventArgs e)
