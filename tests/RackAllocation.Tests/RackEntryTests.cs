@@ -105,6 +105,20 @@ namespace RackAllocation.Tests
         }
 
         [Fact]
+        public async Task PostbacksWithoutARegenerateKeepThePageStateSize()
+        {
+            Browser browser = await Generate("R", "3", "L1");
+            int size = browser.Fields()["__VIEWSTATE"].Length;
+            for (int i = 0; i < 8; i++)
+            {
+                await browser.Click("BtnRackDelete");
+                Assert.Equal("Please select the racks to delete", browser.Alert());
+                await browser.Click("btn_errorclose");
+            }
+            Assert.Equal(size, browser.Fields()["__VIEWSTATE"].Length);
+        }
+
+        [Fact]
         public async Task ARackWithShelvesIsNotDeleted()
         {
             Browser browser = await Generate("R", "1", "L1");
