@@ -17,10 +17,11 @@ su postgres -c "psql -qtc \"select 1 from pg_roles where rolname = 'library'\"" 
 PGPASSWORD=library psql -q -h 127.0.0.1 -U library -d library -v ON_ERROR_STOP=1 -f "$ROOT/db/schema.sql"
 
 [ -f $RUN/nginx.pid ] && kill "$(cat $RUN/nginx.pid)" 2>/dev/null || true
-pkill -f fastcgi-mono-server4 2>/dev/null || true
+[ -f $RUN/fastcgi.pid ] && kill "$(cat $RUN/fastcgi.pid)" 2>/dev/null || true
 sleep 1
 fastcgi-mono-server4 --applications=/:"$ROOT/site" --socket=tcp:127.0.0.1:$FASTCGI_PORT \
     --logfile=$RUN/fastcgi.log --loglevels=Error >/dev/null 2>&1 &
+echo $! > $RUN/fastcgi.pid
 cat > $RUN/nginx.conf <<CONF
 pid $RUN/nginx.pid;
 error_log $RUN/nginx-error.log;

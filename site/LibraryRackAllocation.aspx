@@ -1,5 +1,9 @@
-<%@ Page Language="C#" MasterPageFile="~/LibraryMod/LibraryMaster.master" Inherits="LibraryRackAllocation" Title="Rack Details" %>
-<asp:Content ID="Content1" ContentPlaceHolderID="MainContent" runat="server">
+<%@ Page Language="C#" Inherits="LibraryRackAllocation" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Rack Details</title></head>
+<body>
+<form id="form1" runat="server">
     <table>
         <tr>
             <td>Library Rack</td>
@@ -49,4 +53,6 @@
     <asp:Button ID="BtnPosAdd" runat="server" Text="Add Position" OnClick="PosAdd_Click" />
     <asp:Button ID="BtnGoDelShelf" runat="server" Text="Delete Shelf" OnClick="GoDelShelf_Click" />
     <asp:Button ID="BtnPosDel" runat="server" Text="Delete Position" OnClick="PosDel_Click" />
-</asp:Content>
+</form>
+</body>
+</html>

@@ -8,13 +8,15 @@ namespace RackAllocation.Tests
     public class RackDetailsTests
     {
         const string Page2 = "/LibraryRackAllocation.aspx";
-        const string M = Browser.Main;
+        const string M = "";
 
         static Dictionary<string, string> Rack(string rack, string shelves, string type = "Single Sided", string button = "BtnGoAdd") => new Dictionary<string, string>
         {
             [M + "txtlibraryrack"] = rack, [M + "txtLibShelf"] = shelves, [M + "ddlPosition"] = "First Floor",
             [M + "ddlRackType"] = type, [M + "ddlRackCategory"] = "Books", [M + "txtRemark"] = "near door", [M + button] = "x"
         };
+
+        static string Value(Browser browser, string id) => browser.Fields()[id];
 
         static async Task<Browser> Send(Dictionary<string, string> values)
         {
@@ -27,19 +29,19 @@ namespace RackAllocation.Tests
         {
             Browser browser = await Send(Rack("D1", "3"));
             Assert.Contains("Saved successfully", browser.Html);
-            Assert.Equal("D1", browser.Value("txtlibraryrack"));
-            Assert.Equal("NEAR DOOR", browser.Value("txtRemark"));
+            Assert.Equal("D1", Value(browser, "txtlibraryrack"));
+            Assert.Equal("NEAR DOOR", Value(browser, "txtRemark"));
             await browser.Post(Rack("D1", "3"));
-            Assert.Equal("Given library rack master details already exists.You cannot add.", browser.Value("txtlibraryrack"));
+            Assert.Equal("Given library rack master details already exists.You cannot add.", Value(browser, "txtlibraryrack"));
         }
 
         [Fact]
         public async Task AddAsksForEachMissingValue()
         {
             Browser browser = await Send(new Dictionary<string, string> { [M + "BtnGoAdd"] = "x" });
-            Assert.Equal("Please enter library rack details", browser.Value("txtlibraryrack"));
+            Assert.Equal("Please enter library rack details", Value(browser, "txtlibraryrack"));
             await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "D2", [M + "txtLibShelf"] = "", [M + "BtnGoAdd"] = "x" });
-            Assert.Equal("Please enter library rack number of shelve", browser.Value("txtLibShelf"));
+            Assert.Equal("Please enter library rack number of shelve", Value(browser, "txtLibShelf"));
             foreach (var (list, message) in new[] { ("ddlPosition", "library rack position"), ("ddlRackType", "library rack type"), ("ddlRackCategory", "library rackcategory") })
             {
                 var values = Rack("D2", "2");
@@ -55,10 +57,10 @@ namespace RackAllocation.Tests
             Browser browser = await Send(Rack("D3", "3"));
             await browser.Post(Rack("D3", "5", "Double Sided", "BtnGoUpdate"));
             Assert.Contains("alert(\"Updated successfully\")", browser.Html);
-            Assert.Equal("5", browser.Value("txtLibShelf"));
-            Assert.Equal("Double Sided", browser.Value("ddlRackType"));
+            Assert.Equal("5", Value(browser, "txtLibShelf"));
+            Assert.Equal("Double Sided", Value(browser, "ddlRackType"));
             await browser.Post(Rack("D3", "5", "Double Sided", "BtnGoUpdate"));
-            Assert.Equal("Given library rack master details already exists.You cannot update.", browser.Value("txtlibraryrack"));
+            Assert.Equal("Given library rack master details already exists.You cannot update.", Value(browser, "txtlibraryrack"));
         }
 
         [Fact]
@@ -78,8 +80,10 @@ namespace RackAllocation.Tests
         public async Task RefreshFillsTheFormFromTheStoredRacks()
         {
             Browser browser = await Send(new Dictionary<string, string> { [M + "BtnRefresh"] = "x" });
-            Assert.Equal("R1", browser.Value("txtlibraryrack"));
-            Assert.Equal("2", browser.Value("txtLibShelf"));
+            Assert.Equal("R1", Value(browser, "txtlibraryrack"));
+            Assert.Equal("2", Value(browser, "txtLibShelf"));
+            // Page 2 has no master page: none of page 1's header.
+            Assert.DoesNotContain("LnkLogout", browser.Html);
         }
     }
 }
