@@ -8,12 +8,11 @@ namespace RackAllocation.Tests
     public class RackDetailsTests
     {
         const string Page2 = "/LibraryRackAllocation.aspx";
-        const string M = "";
 
         static Dictionary<string, string> Rack(string rack, string shelves, string type = "Single Sided", string button = "BtnGoAdd") => new Dictionary<string, string>
         {
-            [M + "txtlibraryrack"] = rack, [M + "txtLibShelf"] = shelves, [M + "ddlPosition"] = "First Floor",
-            [M + "ddlRackType"] = type, [M + "ddlRackCategory"] = "Books", [M + "txtRemark"] = "near door", [M + button] = "x"
+            ["txtlibraryrack"] = rack, ["txtLibShelf"] = shelves, ["ddlPosition"] = "First Floor",
+            ["ddlRackType"] = type, ["ddlRackCategory"] = "Books", ["txtRemark"] = "near door", [button] = "x"
         };
 
         static string Value(Browser browser, string id) => browser.Fields()[id];
@@ -38,14 +37,14 @@ namespace RackAllocation.Tests
         [Fact]
         public async Task AddAsksForEachMissingValue()
         {
-            Browser browser = await Send(new Dictionary<string, string> { [M + "BtnGoAdd"] = "x" });
+            Browser browser = await Send(new Dictionary<string, string> { ["BtnGoAdd"] = "x" });
             Assert.Equal("Please enter library rack details", Value(browser, "txtlibraryrack"));
-            await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "D2", [M + "txtLibShelf"] = "", [M + "BtnGoAdd"] = "x" });
+            await browser.Post(new Dictionary<string, string> { ["txtlibraryrack"] = "D2", ["txtLibShelf"] = "", ["BtnGoAdd"] = "x" });
             Assert.Equal("Please enter library rack number of shelve", Value(browser, "txtLibShelf"));
             foreach (var (list, message) in new[] { ("ddlPosition", "library rack position"), ("ddlRackType", "library rack type"), ("ddlRackCategory", "library rackcategory") })
             {
                 var values = Rack("D2", "2");
-                values[M + list] = "Select";
+                values[list] = "Select";
                 await browser.Post(values);
                 Assert.Contains("alert(\"Please select " + message + "\")", browser.Html);
             }
@@ -67,19 +66,19 @@ namespace RackAllocation.Tests
         public async Task DeleteRemovesTheRackButNotOneWithShelves()
         {
             Browser browser = await Send(Rack("D4", "1"));
-            await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "D4", [M + "BtnGoDel"] = "x" });
+            await browser.Post(new Dictionary<string, string> { ["txtlibraryrack"] = "D4", ["BtnGoDel"] = "x" });
             Assert.Contains("alert(\"Deleted successfully\")", browser.Html);
-            await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "D4", [M + "BtnGoDel"] = "x" });
+            await browser.Post(new Dictionary<string, string> { ["txtlibraryrack"] = "D4", ["BtnGoDel"] = "x" });
             Assert.Contains("alert(\"Not deleted\")", browser.Html);
             // R1 of the seed data has shelves.
-            await browser.Post(new Dictionary<string, string> { [M + "txtlibraryrack"] = "R1", [M + "BtnGoDel"] = "x" });
+            await browser.Post(new Dictionary<string, string> { ["txtlibraryrack"] = "R1", ["BtnGoDel"] = "x" });
             Assert.Contains("alert(\"Selected Rack Name cannot be deleted\")", browser.Html);
         }
 
         [Fact]
         public async Task RefreshFillsTheFormFromTheStoredRacks()
         {
-            Browser browser = await Send(new Dictionary<string, string> { [M + "BtnRefresh"] = "x" });
+            Browser browser = await Send(new Dictionary<string, string> { ["BtnRefresh"] = "x" });
             Assert.Equal("R1", Value(browser, "txtlibraryrack"));
             Assert.Equal("2", Value(browser, "txtLibShelf"));
             // Page 2 has no master page: none of page 1's header.
