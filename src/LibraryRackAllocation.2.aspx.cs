@@ -124,13 +124,12 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
     {
         ObjLibModRDetEntry.Conditiontype = Status;
 
-        // An empty rack field stops every action, including delete, and the message is written
-        // into that field.
+        // An empty rack field stops every action, including delete, with a message to the user.
         if (txtlibraryrack.Text.Trim() == "")
         {
             ObjMsgEntity.MessageType = 10;
             ObjMsgEntity.MessageText = "Please enter library rack details";
-            txtlibraryrack.Text = Convert.ToString(DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity));
+            DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity,Page);
         }
         else
         {
@@ -148,7 +147,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                 {
                     ObjMsgEntity.MessageType = 1;
                     ObjMsgEntity.MessageText = "Given library rack master details already exists.You cannot add.";
-                    txtlibraryrack.Text = Convert.ToString(DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity));
+                    DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity,Page);
                 }
                 else
                 {
@@ -156,7 +155,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                     {
                         ObjMsgEntity.MessageType = 10;
                         ObjMsgEntity.MessageText = "Please enter library rack number of shelve";
-                        txtLibShelf.Text = Convert.ToString(DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity));
+                        DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity,Page);
                     }
                     else
                     {
@@ -235,7 +234,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                     {
                         ObjMsgEntity.MessageType = 1;
                         ObjMsgEntity.MessageText = "Given library rack master details already exists.You cannot update.";
-                        txtlibraryrack.Text = Convert.ToString(DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity));
+                        DataTypeClsMaster.DataTypeMasterGetmessage(ObjMsgEntity,Page);
                     }
                     else
                     {
@@ -272,7 +271,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                         {
                             // A non-empty first cell in the first row is read as the procedure
                             // refusing the delete; no rows, or an empty cell, count as deleted.
-                            if ((DataTableGlobal.Rows.Count > 0) && (DataTableGlobal.Rows[0][0] != ""))
+                            if ((DataTableGlobal.Rows.Count > 0) && (DataTableGlobal.Rows[0][0].ToString() != ""))
                             {
                                 ObjMsgEntity.MessageType = 2;
                                 ObjMsgEntity.MessageText = "Selected Rack Name cannot be deleted";

@@ -496,7 +496,7 @@ namespace ASP {
             // Typing in the acronym box is limited to upper and lower case letters, with a space
             // added through ValidChars. The filter runs only in the browser, so text posted to the
             // server can still contain any characters.
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters | AjaxControlToolkit.FilterTypes.Custom;
             @__ctrl.ValidChars = " ";
             return @__ctrl;
         }

@@ -137,7 +137,7 @@ namespace ASP {
             @__ctrl.TargetControlID = "txt_RackAcr";
             // Only letters are accepted for the acronym. The filter runs in the browser, so server
             // code still gets whatever text is posted.
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters | AjaxControlToolkit.FilterTypes.Custom;
             // ValidChars lists a space alongside the letter filters.
             @__ctrl.ValidChars = " ";
             return @__ctrl;

@@ -207,7 +207,7 @@ namespace ASP {
             FilteredTextBoxExtender1.TargetControlID = "txt_PosAcr";
             // Only upper and lower case letters are accepted as typed. ValidChars below adds the
             // space, so an acronym such as "Rack A" can be entered.
-            FilteredTextBoxExtender1.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
+            FilteredTextBoxExtender1.FilterType = AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters | AjaxControlToolkit.FilterTypes.Custom;
             // The space is the only extra character allowed beyond letters. Digits and punctuation
             // are filtered out in the browser.
             FilteredTextBoxExtender1.ValidChars = " ";

@@ -30,17 +30,29 @@ namespace RackAllocation.Tests
             Assert.Contains("Saved successfully", browser.Html);
             Assert.Equal("D1", Value(browser, "txtlibraryrack"));
             Assert.Equal("NEAR DOOR", Value(browser, "txtRemark"));
-            await browser.Post(Rack("D1", "3"));
-            Assert.Equal("Given library rack master details already exists.You cannot add.", Value(browser, "txtlibraryrack"));
+            // Refused again on a second click: the rack field keeps the rack, not the message.
+            foreach (var values in new[] { Rack("D1", "3"), new Dictionary<string, string> { ["BtnGoAdd"] = "x" } })
+            {
+                await browser.Post(values);
+                Assert.Contains("alert(\"Given library rack master details already exists.You cannot add.\")", browser.Html);
+                Assert.Equal("D1", Value(browser, "txtlibraryrack"));
+            }
         }
 
         [Fact]
         public async Task AddAsksForEachMissingValue()
         {
             Browser browser = await Send(new Dictionary<string, string> { ["BtnGoAdd"] = "x" });
-            Assert.Equal("Please enter library rack details", Value(browser, "txtlibraryrack"));
+            Assert.Contains("alert(\"Please enter library rack details\")", browser.Html);
+            // The rest filled in and Add again, the rack field as the page left it: still refused.
+            var rest = Rack("D2", "2");
+            rest.Remove("txtlibraryrack");
+            await browser.Post(rest);
+            Assert.Contains("alert(\"Please enter library rack details\")", browser.Html);
+            Assert.Equal("", Value(browser, "txtlibraryrack"));
             await browser.Post(new Dictionary<string, string> { ["txtlibraryrack"] = "D2", ["txtLibShelf"] = "", ["BtnGoAdd"] = "x" });
-            Assert.Equal("Please enter library rack number of shelve", Value(browser, "txtLibShelf"));
+            Assert.Contains("alert(\"Please enter library rack number of shelve\")", browser.Html);
+            Assert.Equal("", Value(browser, "txtLibShelf"));
             foreach (var (list, message) in new[] { ("ddlPosition", "library rack position"), ("ddlRackType", "library rack type"), ("ddlRackCategory", "library rackcategory") })
             {
                 var values = Rack("D2", "2");
@@ -58,8 +70,12 @@ namespace RackAllocation.Tests
             Assert.Contains("alert(\"Updated successfully\")", browser.Html);
             Assert.Equal("5", Value(browser, "txtLibShelf"));
             Assert.Equal("Double Sided", Value(browser, "ddlRackType"));
-            await browser.Post(Rack("D3", "5", "Double Sided", "BtnGoUpdate"));
-            Assert.Equal("Given library rack master details already exists.You cannot update.", Value(browser, "txtlibraryrack"));
+            foreach (var values in new[] { Rack("D3", "5", "Double Sided", "BtnGoUpdate"), new Dictionary<string, string> { ["BtnGoUpdate"] = "x" } })
+            {
+                await browser.Post(values);
+                Assert.Contains("alert(\"Given library rack master details already exists.You cannot update.\")", browser.Html);
+                Assert.Equal("D3", Value(browser, "txtlibraryrack"));
+            }
         }
 
         [Fact]
