@@ -14,13 +14,13 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
     /// </summary>
     private void PagePartialLoadSingleEntry()
     {
-        string WebServiceNameSeriesEntry = "GalvoDor/Library_Mod_Transaction/LibraryModWebService.asmx/LibraryRackAllocationEntry";
+        string WebServiceNameSingleEntry = "GalvoDor/Library_Mod_Transaction/LibraryModWebService.asmx/LibraryRackAllocationEntry";
         // Reads the user name straight from session, so this page expects a session with UserName
         // set before it loads.
         string OUserName = Session["UserName"].ToString();
         // The service path and user name go into hidden fields so client script can read them
         // without another round trip.
-        hidWebServiceNameSingleEntry.Value = WebServiceNameSeriesEntry;
+        hidWebServiceNameSingleEntry.Value = WebServiceNameSingleEntry;
         hidOUserName.Value = OUserName;
     }
 }

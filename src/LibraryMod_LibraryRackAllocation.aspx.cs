@@ -42,22 +42,22 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
             // Assumes Branch_Code is set in session whenever UserName is; a missing value throws
             // on ToString.
             string BranchCode = Session["Branch_Code"].ToString();
-            DataSet ds9 = null;
-            DAL dl11 = new DAL();
+            DataSet DSPages = null;
+            DAL dalPages = new DAL();
             string username = Session["UserName"].ToString();
             // Only the last segment of the request path is matched, upper-cased, against
             // Acc_module.PageName, and quotes are doubled so a page name containing an apostrophe
             // stays inside the SQL literal.
             QryPages = "select ModuleName,PageID,PageName from Acc_module where UPPER(PageName)='" + Request.Url.AbsolutePath.Substring(Request.Url.AbsolutePath.LastIndexOf('/') + 1).ToUpper().Replace("'", "''") + "'";
-            ds9 = dl11.FillDataSet(CommandType.Text, QryPages);
+            DSPages = dalPages.FillDataSet(CommandType.Text, QryPages);
 
             DataSet DSModules = new DataSet();
-            DBHandler dbh8 = new DBHandler();
+            DBHandler dbhUsers = new DBHandler();
             // Throws if no Acc_module row matches this page name, so every deployed copy of this
             // page must have a module entry.
-            string strModule = ds9.Tables[0].Rows[0]["ModuleName"].ToString();
+            string strModule = DSPages.Tables[0].Rows[0]["ModuleName"].ToString();
             string strModuleQry = "Select * from acc_Users Where Upper(UserName)='" + username.Trim().ToUpper().Replace("'", "''") + "'";
-            DSModules = dbh8.GetDataset(strModuleQry);
+            DSModules = dbhUsers.GetDataset(strModuleQry);
 
             // Both branches hide Menu1 for the Library module, so whether the user exists in
             // acc_Users does not change the outcome here.
@@ -159,12 +159,11 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
     }
     protected void BtnShlfSave_Click(object sender, ImageClickEventArgs e)
     {
-        int j;
         List<object> Shelves = new List<object>();
 
         if (GrdShelfEntry.Rows.Count != 0)
         {
-            for (j = 0; j < GrdShelfEntry.Rows.Count; j++)
+            for (int j = 0; j < GrdShelfEntry.Rows.Count; j++)
             {
                 // Each cast relies on the row template holding these control IDs; renaming one in
                 // the grid template makes FindControl return null here.
@@ -225,7 +224,7 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
     protected void GrdShelfEntry_RowDeleting(object sender, GridViewRowEventArgs e)
     {
         // Row deletion only opens the confirmation popup; nothing is removed until it is answered.
-        ModalPopupExtenderMsgBox7.Show(); ;
+        ModalPopupExtenderMsgBox7.Show();
     }
     protected void btnMsgBoxErDel_click(object sender, EventArgs e)
     {
@@ -251,7 +250,6 @@ public partial class LibraryMod_LibraryRackAllocation : System.Web.UI.Page
     protected void btnMsgBoxSyesclick_Click(object sender, EventArgs e)
     {
         Update();
-        MessageBox1.Visible = false;
         MessageBox1.Visible = false;
     }
     protected void Update()

@@ -161,7 +161,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                     {
                         // Index 0 is taken to be the placeholder item, so each list needs a real
                         // entry after it.
-                        if ((ddlPosition.SelectedIndex) == 0)
+                        if (ddlPosition.SelectedIndex == 0)
                         {
                             ObjMsgEntity.MessageType = 10;
                             ObjMsgEntity.MessageText = "Please select library rack position";
@@ -170,7 +170,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                         }
                         else
                         {
-                            if ((ddlRackType.SelectedIndex) == 0)
+                            if (ddlRackType.SelectedIndex == 0)
                             {
                                 ObjMsgEntity.MessageType = 10;
                                 ObjMsgEntity.MessageText = "Please select library rack type";
@@ -179,7 +179,7 @@ public partial class LibraryRackAllocation : System.Web.UI.Page
                             }
                             else
                             {
-                                if ((ddlRackCategory.SelectedIndex) == 0)
+                                if (ddlRackCategory.SelectedIndex == 0)
                                 {
                                     ObjMsgEntity.MessageType = 10;
                                     ObjMsgEntity.MessageText = "Please select library rackcategory";

@@ -13,22 +13,17 @@ using System.Web.UI.WebControls.WebParts;
 namespace ASP {
     public partial class librarymod_libraryrackallocation_aspx : global::LibraryMod_LibraryRackAllocation, System.Web.IHttpHandler {
 
-        #region Build__control:UpdatePanel16
         [System.Diagnostics.DebuggerNonUserCode]
         private void __BuildControl__control90(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             // The literal whitespace around each control reproduces the page markup's line breaks
             // and indentation in the rendered panel.
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:lblPosShelf
             System.Web.UI.WebControls.Label lblPosShelf = this.__BuildControllblPosShelf();
             __parser.AddParsedSubObject(lblPosShelf);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:Txt_PosShlfNo
             System.Web.UI.WebControls.TextBox Txt_PosShlfNo = this.__BuildControlTxt_PosShlfNo();
             __parser.AddParsedSubObject(Txt_PosShlfNo);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
         }
 
@@ -47,9 +42,7 @@ namespace ASP {
             UpdatePanel16.ID = "UpdatePanel16";
             return UpdatePanel16;
         }
-        #endregion
 
-        #region Build__control:lblPosSMC
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControllblPosSMC() {
             System.Web.UI.WebControls.Label lblPosSMC = new System.Web.UI.WebControls.Label();
@@ -64,9 +57,7 @@ namespace ASP {
             lblPosSMC.Text = "Shelf Max Capacity";
             return lblPosSMC;
         }
-        #endregion
 
-        #region Build__control:Txt_PosShlfSMC
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TextBox __BuildControlTxt_PosShlfSMC() {
             System.Web.UI.WebControls.TextBox Txt_PosShlfSMC = new System.Web.UI.WebControls.TextBox();
@@ -78,22 +69,16 @@ namespace ASP {
             Txt_PosShlfSMC.CssClass = "textbox txtheight2";
             return Txt_PosShlfSMC;
         }
-        #endregion
 
-        #region Build__control:UpdatePanel17
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control91(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:lblPosSMC
             System.Web.UI.WebControls.Label lblPosSMC = this.__BuildControllblPosSMC();
             __parser.AddParsedSubObject(lblPosSMC);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:Txt_PosShlfSMC
             System.Web.UI.WebControls.TextBox Txt_PosShlfSMC = this.__BuildControlTxt_PosShlfSMC();
             __parser.AddParsedSubObject(Txt_PosShlfSMC);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
         }
 
@@ -105,9 +90,7 @@ namespace ASP {
             UpdatePanel17.ID = "UpdatePanel17";
             return UpdatePanel17;
         }
-        #endregion
 
-        #region Build__control:lblNOPShlf
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControllblNOPShlf() {
             System.Web.UI.WebControls.Label lblNOPShlf = new System.Web.UI.WebControls.Label();
@@ -119,9 +102,7 @@ namespace ASP {
             lblNOPShlf.Text = "No. Of Position In Shelf";
             return lblNOPShlf;
         }
-        #endregion
 
-        #region Build__control:Txt_NOPShlf
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TextBox __BuildControlTxt_NOPShlf() {
             System.Web.UI.WebControls.TextBox Txt_NOPShlf = new System.Web.UI.WebControls.TextBox();
@@ -133,22 +114,16 @@ namespace ASP {
             Txt_NOPShlf.CssClass = "textbox txtheight2";
             return Txt_NOPShlf;
         }
-        #endregion
 
-        #region Build__control:UpdatePanel18
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control92(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:lblNOPShlf
             System.Web.UI.WebControls.Label lblNOPShlf = this.__BuildControllblNOPShlf();
             __parser.AddParsedSubObject(lblNOPShlf);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:Txt_NOPShlf
             System.Web.UI.WebControls.TextBox Txt_NOPShlf = this.__BuildControlTxt_NOPShlf();
             __parser.AddParsedSubObject(Txt_NOPShlf);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
         }
 
@@ -160,9 +135,7 @@ namespace ASP {
             UpdatePanel18.ID = "UpdatePanel18";
             return UpdatePanel18;
         }
-        #endregion
 
-        #region Build__control:LblPosAcr
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControlLblPosAcr() {
             System.Web.UI.WebControls.Label LblPosAcr = new System.Web.UI.WebControls.Label();
@@ -173,9 +146,7 @@ namespace ASP {
             LblPosAcr.Text = "Position Acronym";
             return LblPosAcr;
         }
-        #endregion
 
-        #region Build__control:txt_PosAcr
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_PosAcr() {
             System.Web.UI.WebControls.TextBox txt_PosAcr = new System.Web.UI.WebControls.TextBox();
@@ -191,9 +162,7 @@ namespace ASP {
             txt_PosAcr.TextChanged += new System.EventHandler(this.txt_PosAcr_OnTextChanged);
             return txt_PosAcr;
         }
-        #endregion
 
-        #region Build__control:FilteredTextBoxExtender1
         [System.Diagnostics.DebuggerNonUserCode()]
         private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender1() {
             AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender1 = new AjaxControlToolkit.FilteredTextBoxExtender();
@@ -213,27 +182,19 @@ namespace ASP {
             FilteredTextBoxExtender1.ValidChars = " ";
             return FilteredTextBoxExtender1;
         }
-        #endregion
 
-        #region Build__control:UpdatePanel19
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control93(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:LblPosAcr
             System.Web.UI.WebControls.Label LblPosAcr = this.__BuildControlLblPosAcr();
             __parser.AddParsedSubObject(LblPosAcr);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:txt_PosAcr
             System.Web.UI.WebControls.TextBox txt_PosAcr = this.__BuildControltxt_PosAcr();
             __parser.AddParsedSubObject(txt_PosAcr);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:FilteredTextBoxExtender1
             AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender1 = this.__BuildControlFilteredTextBoxExtender1();
             __parser.AddParsedSubObject(FilteredTextBoxExtender1);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
         }
 
@@ -245,9 +206,7 @@ namespace ASP {
             UpdatePanel19.ID = "UpdatePanel19";
             return UpdatePanel19;
         }
-        #endregion
 
-        #region Build__control:LblPosStNo
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControlLblPosStNo() {
             System.Web.UI.WebControls.Label LblPosStNo = new System.Web.UI.WebControls.Label();
@@ -258,9 +217,7 @@ namespace ASP {
             LblPosStNo.Text = "Position Start Number";
             return LblPosStNo;
         }
-        #endregion
 
-        #region Build__control:txt_PosStNo
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TextBox __BuildControltxt_PosStNo() {
             System.Web.UI.WebControls.TextBox txt_PosStNo = new System.Web.UI.WebControls.TextBox();
@@ -272,9 +229,7 @@ namespace ASP {
             txt_PosStNo.CssClass = "textbox txtheight2";
             return txt_PosStNo;
         }
-        #endregion
 
-        #region Build__control:FilteredTextBoxExtender5
         [System.Diagnostics.DebuggerNonUserCode()]
         private AjaxControlToolkit.FilteredTextBoxExtender __BuildControlFilteredTextBoxExtender5() {
             AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender5 = new AjaxControlToolkit.FilteredTextBoxExtender();
@@ -292,27 +247,19 @@ namespace ASP {
             FilteredTextBoxExtender5.ValidChars = " ";
             return FilteredTextBoxExtender5;
         }
-        #endregion
 
-        #region Build__control:UpdatePanel20
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control94(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:LblPosStNo
             System.Web.UI.WebControls.Label LblPosStNo = this.__BuildControlLblPosStNo();
             __parser.AddParsedSubObject(LblPosStNo);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:txt_PosStNo
             System.Web.UI.WebControls.TextBox txt_PosStNo = this.__BuildControltxt_PosStNo();
             __parser.AddParsedSubObject(txt_PosStNo);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:FilteredTextBoxExtender5
             AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender5 = this.__BuildControlFilteredTextBoxExtender5();
             __parser.AddParsedSubObject(FilteredTextBoxExtender5);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
         }
 
@@ -324,9 +271,7 @@ namespace ASP {
             UpdatePanel20.ID = "UpdatePanel20";
             return UpdatePanel20;
         }
-        #endregion
 
-        #region Build__control:BtnPosGo
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.ImageButton __BuildControlBtnPosGo() {
             System.Web.UI.WebControls.ImageButton BtnPosGo = new System.Web.UI.WebControls.ImageButton();
@@ -342,17 +287,13 @@ namespace ASP {
             BtnPosGo.Click += new System.Web.UI.ImageClickEventHandler(this.BtnPosGo_Click);
             return BtnPosGo;
         }
-        #endregion
 
-        #region Build__control:UpPosGo
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control95(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            #region Build__control:BtnPosGo
             System.Web.UI.WebControls.ImageButton BtnPosGo = this.__BuildControlBtnPosGo();
             __parser.AddParsedSubObject(BtnPosGo);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
         }
 
@@ -364,19 +305,15 @@ namespace ASP {
             UpPosGo.ID = "UpPosGo";
             return UpPosGo;
         }
-        #endregion
 
-        #region Build__control:91:BackColor
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control96(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             // This header colour is the same RGB (12, 166, 202) used on each column header, so the
             // grid header and column headers match.
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.ForeColor = System.Drawing.Color.Black;
         }
-        #endregion
 
-        #region BuildDataBound:__control100
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.DataBoundLiteralControl __BuildControl__control100() {
             // The two static strings are the whitespace before and after the text. The single
@@ -397,20 +334,16 @@ namespace ASP {
             // The serial number is DataItemIndex + 1, the row's position in the whole data source
             // rather than on the current page. With PageSize 10, the first row of page 2 shows 11,
             // not 1.
-            Target.SetDataBoundString(0, System.Convert.ToString((Container.DataItemIndex + 1), System.Globalization.CultureInfo.CurrentCulture));
+            Target.SetDataBoundString(0, System.Convert.ToString(Container.DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture));
         }
-        #endregion
 
-        #region BuildTemplate:__control99
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control99(System.Web.UI.Control __ctrl) {
             System.Web.UI.DataBoundLiteralControl __ctrl1 = this.__BuildControl__control100();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
         }
-        #endregion
 
-        #region Build__control:98
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TemplateField __BuildControl__control98() {
             System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
@@ -423,9 +356,7 @@ namespace ASP {
             __ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
             return __ctrl;
         }
-        #endregion
 
-        #region Build__control:txt_GrdPosNo
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control103() {
             System.Web.UI.WebControls.TextBox __ctrl = new System.Web.UI.WebControls.TextBox();
@@ -448,29 +379,22 @@ namespace ASP {
 
         public void __DataBinding__control103(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox Target = ((System.Web.UI.WebControls.TextBox)(sender));
-            System.Web.UI.Control Container = ((System.Web.UI.Control)(Target.BindingContainer));
             // Eval reads "GrdPosNo" from the row's current data item. A null or DBNull value
             // converts to an empty string, which leaves the box blank.
             Target.Text = System.Convert.ToString(this.Eval("GrdPosNo"), System.Globalization.CultureInfo.CurrentCulture);
         }
-        #endregion
 
-        #region BuildTemplate:__control102
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control102(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             // The text box is wrapped in a center element, so it is centred in its cell without
             // any item style alignment.
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <center>\r\n                                                "));
-            #region Build__control:txt_GrdPosNo
             System.Web.UI.WebControls.TextBox txt_GrdPosNo = this.__BuildControl__control103();
             __parser.AddParsedSubObject(txt_GrdPosNo);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</center>\r\n                                        "));
         }
-        #endregion
 
-        #region Build__control:101:ItemStyle
         /// <summary>
         /// This item style builder sets nothing, so the Position Number column's cells use the
         /// grid's default item style.
@@ -478,9 +402,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control104(System.Web.UI.WebControls.TableItemStyle __ctrl) {
         }
-        #endregion
 
-        #region Build__control:101
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TemplateField __BuildControl__control101() {
             System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
@@ -488,15 +410,13 @@ namespace ASP {
             __ctrl.HeaderText = "Position Number";
             // The column header colour repeats the grid header colour. Changing only one of them
             // makes the headers mismatch.
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             __ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(150D, System.Web.UI.WebControls.UnitType.Pixel);
             this.__BuildControl__control104(__ctrl.ItemStyle);
             return __ctrl;
         }
-        #endregion
 
-        #region Build__control:txt_GrdPosMaxCap
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TextBox __BuildControl__control107() {
             System.Web.UI.WebControls.TextBox __ctrl = new System.Web.UI.WebControls.TextBox();
@@ -516,14 +436,11 @@ namespace ASP {
 
         public void __DataBinding__control107(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox Target = ((System.Web.UI.WebControls.TextBox)(sender));
-            System.Web.UI.Control Container = ((System.Web.UI.Control)(Target.BindingContainer));
             // Same pattern for "GrdPosMaxCap". The converted text uses the current culture, so
             // number formatting follows the request's culture settings.
             Target.Text = System.Convert.ToString(this.Eval("GrdPosMaxCap"), System.Globalization.CultureInfo.CurrentCulture);
         }
-        #endregion
 
-        #region Build__control:filterextenderGrdPosMaxCap
         [System.Diagnostics.DebuggerNonUserCode()]
         private AjaxControlToolkit.FilteredTextBoxExtender __BuildControl__control108() {
             AjaxControlToolkit.FilteredTextBoxExtender __ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
@@ -538,47 +455,35 @@ namespace ASP {
             __ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             return __ctrl;
         }
-        #endregion
 
-        #region BuildTemplate:__control106
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control106(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <center>\r\n                                                "));
-            #region Build__control:txt_GrdPosMaxCap
             System.Web.UI.WebControls.TextBox txt_GrdPosMaxCap = this.__BuildControl__control107();
             __parser.AddParsedSubObject(txt_GrdPosMaxCap);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</center>\r\n                                            "));
-            #region Build__control:filterextenderGrdPosMaxCap
             AjaxControlToolkit.FilteredTextBoxExtender filterextenderGrdPosMaxCap = this.__BuildControl__control108();
             __parser.AddParsedSubObject(filterextenderGrdPosMaxCap);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
         }
-        #endregion
 
-        #region Build__control:105:ItemStyle
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control109(System.Web.UI.WebControls.TableItemStyle __ctrl) {
         }
-        #endregion
 
-        #region Build__control:105
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TemplateField __BuildControl__control105() {
             System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
             __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control106), null);
             __ctrl.HeaderText = "Max Capacity";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             __ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
             this.__BuildControl__control109(__ctrl.ItemStyle);
             return __ctrl;
         }
-        #endregion
 
-        #region Build__control:lbl_AvailableCopy
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.Label __BuildControl__control112() {
             System.Web.UI.WebControls.Label __ctrl = new System.Web.UI.WebControls.Label();
@@ -593,49 +498,38 @@ namespace ASP {
 
         public void __DataBinding__control112(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label Target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.Control Container = ((System.Web.UI.Control)(Target.BindingContainer));
             // "AvailableCopy" is shown in a Label, so staff can see it but cannot edit it in the
             // grid. Unlike the text boxes, a label posts no value back.
             Target.Text = System.Convert.ToString(this.Eval("AvailableCopy"), System.Globalization.CultureInfo.CurrentCulture);
         }
-        #endregion
 
-        #region BuildTemplate:__control111
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control111(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            <center>\r\n                                                "));
-            #region Build__control:lbl_AvailableCopy
             // The label is wrapped in a center element like the text boxes, so all three data
             // columns line up.
             System.Web.UI.WebControls.Label lbl_AvailableCopy = this.__BuildControl__control112();
             __parser.AddParsedSubObject(lbl_AvailableCopy);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </center>\r\n                                        "));
         }
-        #endregion
 
-        #region Build__control:110:ItemStyle
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control113(System.Web.UI.WebControls.TableItemStyle __ctrl) {
         }
-        #endregion
 
-        #region Build__control:110
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.TemplateField __BuildControl__control110() {
             System.Web.UI.WebControls.TemplateField __ctrl = new System.Web.UI.WebControls.TemplateField();
             __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control111), null);
             __ctrl.HeaderText = "Available Copy";
-            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.HeaderStyle.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             __ctrl.HeaderStyle.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Pixel);
             this.__BuildControl__control113(__ctrl.ItemStyle);
             return __ctrl;
         }
-        #endregion
 
-        #region Build:97
         /// <summary>
         /// Fields are added to the grid's column collection one by one. The order of the Add calls
         /// is the on-screen column order.
@@ -651,17 +545,13 @@ namespace ASP {
             System.Web.UI.WebControls.TemplateField __field4 = this.__BuildControl__control110();
             __ctrl.Add(__field4);
         }
-        #endregion
 
-        #region Build__control:114:BackColor
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControl__control114(System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.ForeColor = System.Drawing.Color.Black;
         }
-        #endregion
 
-        #region Build__control:GrdPosEntry
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.GridView __BuildControlGrdPosEntry() {
             System.Web.UI.WebControls.GridView GrdPosEntry = new System.Web.UI.WebControls.GridView();
@@ -701,9 +591,7 @@ namespace ASP {
             this.__BuildControl__control97(GrdPosEntry.Columns);
             return GrdPosEntry;
         }
-        #endregion
 
-        #region Build__control:divSpreadPos
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldivSpreadPos() {
             // The container is 800px wide with overflow set to auto, so the 700px grid fits
@@ -717,16 +605,12 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(divSpreadPos)).SetAttribute("style", "width: 800px; overflow: auto;\r\n                            background-color: White; border-radius: 10px;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(divSpreadPos));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
-            #region Build__control:GrdPosEntry
             System.Web.UI.WebControls.GridView GrdPosEntry = this.__BuildControlGrdPosEntry();
             __parser.AddParsedSubObject(GrdPosEntry);
-            #endregion
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            \r\n                        "));
             return divSpreadPos;
         }
-        #endregion
 
-        #region Build__control:BtnPosSave
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.ImageButton __BuildControlBtnPosSave() {
             System.Web.UI.WebControls.ImageButton BtnPosSave = new System.Web.UI.WebControls.ImageButton();
@@ -743,9 +627,7 @@ namespace ASP {
             BtnPosSave.Click += new System.Web.UI.ImageClickEventHandler(this.BtnPosSave_Click);
             return BtnPosSave;
         }
-        #endregion
 
-        #region Build__control:BtnPosDel
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.WebControls.ImageButton __BuildControlBtnPosDel() {
             System.Web.UI.WebControls.ImageButton BtnPosDel = new System.Web.UI.WebControls.ImageButton();
@@ -760,6 +642,5 @@ namespace ASP {
             BtnPosDel.Click += new System.Web.UI.ImageClickEventHandler(this.BtnPosDel_Click);
             return BtnPosDel;
         }
-        #endregion
     }
 }

@@ -33,19 +33,19 @@ namespace ASP
         private void __BuildControl__control115(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                            "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
             System.Web.UI.WebControls.ImageButton btnPosSave = __BuildControlBtnPosSave();
             @__parser.AddParsedSubObject(btnPosSave);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                            "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
             System.Web.UI.WebControls.ImageButton btnPosDel = __BuildControlBtnPosDel();
             @__parser.AddParsedSubObject(btnPosDel);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                            "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
             // This call must run before the next line. The next line adds the BtnPosUpdate field
             // rather than a local, and that field is still null until this builder has assigned
             // it.
             __BuildControlBtnPosUpdate();
             @__parser.AddParsedSubObject(BtnPosUpdate);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                        "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -120,12 +120,12 @@ namespace ASP
         private void __BuildControl__control89(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             // DivPosEntry sits inside UpdatePanel38's template. A partial postback that refreshes
             // UpdatePanel38 is what makes a change to DivPosEntry.Visible show up in the browser.
             __BuildControlDivPosEntry();
             @__parser.AddParsedSubObject(DivPosEntry);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                \r\n            "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                \r\n            "));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -146,41 +146,41 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControllbl_alert()
         {
-            System.Web.UI.WebControls.Label labelName;
-            labelName = new System.Web.UI.WebControls.Label();
+            System.Web.UI.WebControls.Label alertLabel;
+            alertLabel = new System.Web.UI.WebControls.Label();
 
-            this.lbl_alert = labelName;
-            labelName.ApplyStyleSheetSkin(this.Page);
-            labelName.ID = "lbl_alert";
+            this.lbl_alert = alertLabel;
+            alertLabel.ApplyStyleSheetSkin(this.Page);
+            alertLabel.ID = "lbl_alert";
             // The label starts empty. The alert popup shows no message unless text is assigned to
             // lbl_alert before imgdiv2 is made visible.
-            labelName.Text = "";
-            ((System.Web.UI.IAttributeAccessor)(labelName)).SetAttribute("Style", "color: Red;");
-            labelName.Font.Bold = true;
-            labelName.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            alertLabel.Text = "";
+            ((System.Web.UI.IAttributeAccessor)(alertLabel)).SetAttribute("Style", "color: Red;");
+            alertLabel.Font.Bold = true;
+            alertLabel.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
 
-            return labelName;
+            return alertLabel;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlbtn_errorclose()
         {
-           System.Web.UI.WebControls.Button buttonName;
+           System.Web.UI.WebControls.Button closeButton;
             
-            buttonName = new System.Web.UI.WebControls.Button();
+            closeButton = new System.Web.UI.WebControls.Button();
 
-            this.btn_errorclose = buttonName;
-            buttonName.TemplateControl = this;
-            buttonName.ApplyStyleSheetSkin(this.Page);
-            buttonName.ID = "btn_errorclose";
-            buttonName.CssClass = " textbox btn1 comm";
-            ((System.Web.UI.IAttributeAccessor)(buttonName)).SetAttribute("Style", "height: 28px;\r\n                                                            width: 65px;");
-            buttonName.Text = "ok";
+            this.btn_errorclose = closeButton;
+            closeButton.TemplateControl = this;
+            closeButton.ApplyStyleSheetSkin(this.Page);
+            closeButton.ID = "btn_errorclose";
+            closeButton.CssClass = " textbox btn1 comm";
+            ((System.Web.UI.IAttributeAccessor)(closeButton)).SetAttribute("Style", "height: 28px;\r\n                                                            width: 65px;");
+            closeButton.Text = "ok";
             // The click is a server postback. Because the button lives in UpdatePanel32, the
             // postback is asynchronous and only the panel's contents are refreshed.
-            buttonName.Click += new System.EventHandler(this.btn_errorclose_Click);
+            closeButton.Click += new System.EventHandler(this.btn_errorclose_Click);
 
-            return buttonName;
+            return closeButton;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -209,15 +209,15 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlpnl2()
         {
-            System.Web.UI.HtmlControls.HtmlGenericControl divName;
-            divName = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            System.Web.UI.HtmlControls.HtmlGenericControl alertBox;
+            alertBox = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
 
-            this.pnl2 = divName;
-            divName.ID = "pnl2";
-            ((System.Web.UI.IAttributeAccessor)(divName)).SetAttribute("class", "table");
-            ((System.Web.UI.IAttributeAccessor)(divName)).SetAttribute("style", "background-color: White; height: 120px;\r\n                            width: 238px; border: 5px solid #0CA6CA; border-top: 25px solid #0CA6CA; margin-top: 200px;\r\n                            border-radius: 10px;");
+            this.pnl2 = alertBox;
+            alertBox.ID = "pnl2";
+            ((System.Web.UI.IAttributeAccessor)(alertBox)).SetAttribute("class", "table");
+            ((System.Web.UI.IAttributeAccessor)(alertBox)).SetAttribute("style", "background-color: White; height: 120px;\r\n                            width: 238px; border: 5px solid #0CA6CA; border-top: 25px solid #0CA6CA; margin-top: 200px;\r\n                            border-radius: 10px;");
 
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(divName));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(alertBox));
             
             // The resource chunk before the label and the one after it open the table and
             // centering wrappers. The literal added last closes them, so the three pieces must
@@ -229,30 +229,30 @@ namespace ASP
             __BuildControlUpdatePanel32();
             @__parser.AddParsedSubObject(UpdatePanel32);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            </center>\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                            </center>\r\n                        "));
-            return divName;
+            return alertBox;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlimgdiv2()
         {
-            System.Web.UI.HtmlControls.HtmlGenericControl divName;
-            divName = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            System.Web.UI.HtmlControls.HtmlGenericControl alertOverlay;
+            alertOverlay = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
 
-            this.imgdiv2 = divName;
-            divName.TemplateControl = this;
-            divName.ID = "imgdiv2";
+            this.imgdiv2 = alertOverlay;
+            alertOverlay.TemplateControl = this;
+            alertOverlay.ID = "imgdiv2";
             // The alert overlay is left out of the response until server code sets Visible to
             // true.
-            divName.Visible = false;
-            ((System.Web.UI.IAttributeAccessor)(divName)).SetAttribute("style", "height: 100%; z-index: 1000;\r\n                    width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 0;\r\n                    left: 0px;");
+            alertOverlay.Visible = false;
+            ((System.Web.UI.IAttributeAccessor)(alertOverlay)).SetAttribute("style", "height: 100%; z-index: 1000;\r\n                    width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top: 0;\r\n                    left: 0px;");
 
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(divName));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(alertOverlay));
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    <center>\r\n                        "));
             __BuildControlpnl2();
             @__parser.AddParsedSubObject(pnl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    </center>\r\n                "));
-            return divName;
+            return alertOverlay;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -284,20 +284,20 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label __BuildControlLblDel()
         {
-            System.Web.UI.WebControls.Label labelName;
+            System.Web.UI.WebControls.Label deleteRackLabel;
             
-            labelName = new System.Web.UI.WebControls.Label();
+            deleteRackLabel = new System.Web.UI.WebControls.Label();
             
-            this.LblDel = labelName;
-            labelName.ApplyStyleSheetSkin(this.Page);
-            labelName.ID = "LblDel";
+            this.LblDel = deleteRackLabel;
+            deleteRackLabel.ApplyStyleSheetSkin(this.Page);
+            deleteRackLabel.ID = "LblDel";
             // This text is fixed in the markup. Server code has to set it if the dialog is used to
             // ask about something other than a rack.
-            labelName.Text = "Are You Sure to Delete this Rack?";
-            ((System.Web.UI.IAttributeAccessor)(labelName)).SetAttribute("Style", "color: Red;");
-            labelName.Font.Bold = true;
-            labelName.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
-            return labelName;
+            deleteRackLabel.Text = "Are You Sure to Delete this Rack?";
+            ((System.Web.UI.IAttributeAccessor)(deleteRackLabel)).SetAttribute("Style", "color: Red;");
+            deleteRackLabel.Font.Bold = true;
+            deleteRackLabel.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+            return deleteRackLabel;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -336,13 +336,13 @@ namespace ASP
         private void __BuildControl__control119(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                                        "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
             __BuildControlbtnDeleteRack_yes();
             @__parser.AddParsedSubObject(btnDeleteRack_yes);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                                        "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
             __BuildControlbtnDelRack_no();
             @__parser.AddParsedSubObject(btnDelRack_no);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                                    "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -403,12 +403,12 @@ namespace ASP
         private void __BuildControl__control118(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             // SureDivDeleteRack is placed inside UpdatePanel40, so showing or hiding it only
             // refreshes that panel.
             __BuildControlSureDivDeleteRack();
             @__parser.AddParsedSubObject(SureDivDeleteRack);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n            "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -474,13 +474,13 @@ namespace ASP
         private void __BuildControl__control121(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                                        "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
             __BuildControlbtn_DeleteShelfYes();
             @__parser.AddParsedSubObject(btn_DeleteShelfYes);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                                        "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
             __BuildControlbtn_DeleteShelfNo();
             @__parser.AddParsedSubObject(btn_DeleteShelfNo);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                                    "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -537,10 +537,10 @@ namespace ASP
         private void __BuildControl__control120(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             __BuildControlSureDivDeleteShelf();
             @__parser.AddParsedSubObject(SureDivDeleteShelf);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n            "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n            "));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -571,21 +571,21 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button __BuildControlbtn_DeletePosYes()
         {
-            System.Web.UI.WebControls.Button buttonName;
+            System.Web.UI.WebControls.Button yesButton;
 
-            buttonName = new System.Web.UI.WebControls.Button();
+            yesButton = new System.Web.UI.WebControls.Button();
             
-            this.btn_DeletePosYes = buttonName;
-            buttonName.TemplateControl = this;
-            buttonName.ApplyStyleSheetSkin(this.Page);
-            buttonName.ID = "btn_DeletePosYes";
-            buttonName.CssClass = " textbox textbox1 btn1 ";
-            ((System.Web.UI.IAttributeAccessor)(buttonName)).SetAttribute("Style", "height: 28px;\r\n                                                            width: 65px;");
-            buttonName.Text = "yes";
+            this.btn_DeletePosYes = yesButton;
+            yesButton.TemplateControl = this;
+            yesButton.ApplyStyleSheetSkin(this.Page);
+            yesButton.ID = "btn_DeletePosYes";
+            yesButton.CssClass = " textbox textbox1 btn1 ";
+            ((System.Web.UI.IAttributeAccessor)(yesButton)).SetAttribute("Style", "height: 28px;\r\n                                                            width: 65px;");
+            yesButton.Text = "yes";
             // A confirmed position delete goes to btn_DeletePosYes_Click, and no goes to
             // btn_DeletePosNo_Click. Both are asynchronous postbacks inside UpDelPosYes.
-            buttonName.Click += new System.EventHandler(this.btn_DeletePosYes_Click);
-            return buttonName;
+            yesButton.Click += new System.EventHandler(this.btn_DeletePosYes_Click);
+            return yesButton;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -609,13 +609,13 @@ namespace ASP
         private void __BuildControl__control123(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
 
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                                        "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
             __BuildControlbtn_DeletePosYes();
             @__parser.AddParsedSubObject(btn_DeletePosYes);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                                        "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
             __BuildControlbtn_DeletePosNo();
             @__parser.AddParsedSubObject(btn_DeletePosNo);
-            @__parser.AddParsedSubObject((object)new System.Web.UI.LiteralControl("\r\n                                                    "));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                    "));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

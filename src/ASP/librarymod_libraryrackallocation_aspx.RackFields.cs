@@ -357,8 +357,6 @@ namespace ASP {
         
         public void __DataBinding__control27(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
-            object Container;
-            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval resolves "GrdRckNo" against the current row's data item. A bound source without
             // that field makes Eval throw. A null value becomes an empty string through
             // Convert.ToString.
@@ -414,8 +412,6 @@ namespace ASP {
         
         public void __DataBinding__control31(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
-            object Container;
-            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Like the rack number, this needs a "GrdRckMaxCap" field on each data item. The text
             // box is editable, so its posted value can differ from the bound one.
             target.Text = System.Convert.ToString(this.Eval("GrdRckMaxCap"), System.Globalization.CultureInfo.CurrentCulture);
@@ -489,8 +485,6 @@ namespace ASP {
         
         public void __DataBinding__control36(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.TextBox target = ((System.Web.UI.WebControls.TextBox)(sender));
-            object Container;
-            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Needs a "GrdNoOfShlfinRck" field on each data item. The seven-character MaxLength
             // allows at most seven digits to be typed.
             target.Text = System.Convert.ToString(this.Eval("GrdNoOfShlfinRck"), System.Globalization.CultureInfo.CurrentCulture);
@@ -555,8 +549,6 @@ namespace ASP {
         
         public void __DataBinding__control41(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
-            object Container;
-            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // "AvailableCopy" is shown in a Label, so it is read-only in the grid and is not
             // posted back.
             target.Text = System.Convert.ToString(this.Eval("AvailableCopy"), System.Globalization.CultureInfo.CurrentCulture);

@@ -57,7 +57,7 @@ namespace ASP {
             // This gives the rack grid header a teal background of R 12, G 166, B 202 with black
             // text. __BuildControl__control58 uses the same colours, so the two grids on the page
             // match.
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.ForeColor = System.Drawing.Color.Black;
         }
         
@@ -645,7 +645,7 @@ namespace ASP {
         private void __BuildControl__control58(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             // This uses the same teal header colours as the rack grid so that both tables look
             // alike.
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             __ctrl.ForeColor = System.Drawing.Color.Black;
         }
         
@@ -680,7 +680,7 @@ namespace ASP {
             // list bound, the first row of page 2 has index 10 and shows 11. If paging is changed
             // so that only one page of rows is bound, the numbering would restart at 1 on every
             // page.
-            target.SetDataBoundString(0, System.Convert.ToString((Container.DataItemIndex + 1), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, System.Convert.ToString(Container.DataItemIndex + 1, System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
